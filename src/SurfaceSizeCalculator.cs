@@ -5,6 +5,8 @@ namespace DirectXTex
     {
 		public static uint properpich(uint width, uint height, DirectXTexUtility.DXGIFormat format)
 		{
+			if (format.ToString().StartsWith("BC"))
+				(width, height) = ((width + 3) & ~3u, (height + 3) & ~3u);
 			switch (format)
 			{
 				case DXGIFormat.BC1UNORM:

@@ -11,12 +11,12 @@ public class SurfaceSizeCalculatorTests
 	[InlineData(DXGIFormat.BC5UNORM, 32u)]
 	[InlineData(DXGIFormat.BC1UNORMSRGB, 16u)]
 	[InlineData(DXGIFormat.BC7UNORMSRGB, 32u)]
-	[InlineData(DXGIFormat.R8G8B8A8UNORMSRGB, 128u)]
-	[InlineData(DXGIFormat.B8G8R8X8UNORM, 128u)]
-	[InlineData(DXGIFormat.R8UNORM, 32u)]
+	[InlineData(DXGIFormat.R8G8B8A8UNORMSRGB, 72u)]
+	[InlineData(DXGIFormat.B8G8R8X8UNORM, 72u)]
+	[InlineData(DXGIFormat.R8UNORM, 18u)]
 	[InlineData((DXGIFormat)99, 268435455u)]
 	public void ProperPitch(DXGIFormat format, uint expected)
 	{
-		Assert.Equal(expected, SurfaceSizeCalculator.properpich(8, 4, format));
+		Assert.Equal(expected, SurfaceSizeCalculator.properpich(6, 3, format));
 	}
 }
